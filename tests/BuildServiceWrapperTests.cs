@@ -165,7 +165,7 @@ namespace Client.Service.BuildNotifications.Tests {
                 System.ServiceModel.ServiceHost host = mService.Host(address);
                 Assert.False(wrapper.Ping());
                 wrapper.BuildComplete(mBuild, "out", 0, 0, 0);
-                host.Close();
+                host.Abort();
             }
             Assert.Empty(mService.Lines(mBuild.Guid));
         }
@@ -180,7 +180,7 @@ namespace Client.Service.BuildNotifications.Tests {
                     wrapper.BuildStart(mBuild);
                 }
             } finally {
-                host.Close();
+                host.Abort();
             }
             Assert.Equal(new[] { mBuild.Header("BuildStart") }, mService.Lines(mBuild.Guid));
         }

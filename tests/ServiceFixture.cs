@@ -45,7 +45,7 @@ namespace Client.Service.BuildNotifications.Tests {
         }
 
         public void Dispose() {
-            mHost.Close();
+            mHost.Abort();
         }
     }
 
