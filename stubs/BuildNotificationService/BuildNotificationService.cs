@@ -39,12 +39,16 @@ namespace Service.BuildNotifications {
             return host;
         }
 
-        void Write(String operation, NotificationHeader header, String arguments) {
+        void WriteLine(String line) {
             lock (mOutput) {
-                mOutput.WriteLine("{0} Id={1} Guid={2} ProcessID={3} Target={4} ParentTarget={5}{6}",
-                    operation, header.Id, header.Guid, header.ProcessID, header.Target, header.ParentTarget, arguments);
+                mOutput.WriteLine(line);
                 mOutput.Flush();
             }
+        }
+
+        void Write(String operation, NotificationHeader header, String arguments) {
+            WriteLine(String.Format("{0} Id={1} Guid={2} ProcessID={3} Target={4} ParentTarget={5}{6}",
+                operation, header.Id, header.Guid, header.ProcessID, header.Target, header.ParentTarget, arguments));
         }
 
         void SetBar(String operation, Dictionary<Guid, int[]> bars, NotificationHeader header, int v, int max) {
@@ -70,10 +74,7 @@ namespace Service.BuildNotifications {
         }
 
         public bool Ping() {
-            lock (mOutput) {
-                mOutput.WriteLine("Ping");
-                mOutput.Flush();
-            }
+            WriteLine("Ping");
             return true;
         }
 
