@@ -97,6 +97,9 @@ namespace Client.Service.BuildNotifications {
             else
                 binding = new NetNamedPipeBinding();
 
+            // A client left from an earlier Open, such as the faulted one that Ping reopens, is
+            // released first instead of being overwritten.
+            Close();
             // If mClient.Open throws, the service stays marked unavailable, but mClient already
             // points at the half-opened client. TryOpen relies on Close to release it.
             mClient = new BuildService.BuildNotificationServiceClient(binding, new EndpointAddress(mAddress));
