@@ -1,8 +1,4 @@
 namespace Client.Service.BuildNotifications.BuildService {
-    #region Usings
-
-    #endregion
-
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BuildService.IBuildNotificationService")]
     public interface IBuildNotificationService {
